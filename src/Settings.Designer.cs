@@ -170,7 +170,17 @@ namespace SensibleMediaStreamerWin
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                System.EventHandler handler = ResetToolStripMenuItem_Click;
+                if (_ResetToolStripMenuItem is not null)
+                {
+                    _ResetToolStripMenuItem.Click -= handler;
+                }
+
                 _ResetToolStripMenuItem = value;
+                if (_ResetToolStripMenuItem is not null)
+                {
+                    _ResetToolStripMenuItem.Click += handler;
+                }
             }
         }
 
@@ -188,7 +198,17 @@ namespace SensibleMediaStreamerWin
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                System.EventHandler handler = CloseToolStripMenuItem_Click;
+                if (_CloseToolStripMenuItem is not null)
+                {
+                    _CloseToolStripMenuItem.Click -= handler;
+                }
+
                 _CloseToolStripMenuItem = value;
+                if (_CloseToolStripMenuItem is not null)
+                {
+                    _CloseToolStripMenuItem.Click += handler;
+                }
             }
         }
 
