@@ -33,7 +33,7 @@ namespace SensibleMediaStreamerWin
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(Settings));
             MenuStrip1 = new System.Windows.Forms.MenuStrip();
-            ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            SaveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ResetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             CloseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             Label1 = new System.Windows.Forms.Label();
@@ -44,18 +44,18 @@ namespace SensibleMediaStreamerWin
             // MenuStrip1
             // 
             MenuStrip1.BackgroundImage = My.Resources.Resources.clouds;
-            MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { ToolStripMenuItem1, ResetToolStripMenuItem, CloseToolStripMenuItem });
+            MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { SaveToolStripMenuItem, ResetToolStripMenuItem, CloseToolStripMenuItem });
             MenuStrip1.Location = new System.Drawing.Point(0, 0);
             MenuStrip1.Name = "MenuStrip1";
             MenuStrip1.Size = new System.Drawing.Size(307, 24);
             MenuStrip1.TabIndex = 0;
             MenuStrip1.Text = "MenuStrip1";
             // 
-            // ToolStripMenuItem1
+            // SaveToolStripMenuItem
             // 
-            ToolStripMenuItem1.Name = "ToolStripMenuItem1";
-            ToolStripMenuItem1.Size = new System.Drawing.Size(43, 20);
-            ToolStripMenuItem1.Text = "Save";
+            SaveToolStripMenuItem.Name = "SaveToolStripMenuItem";
+            SaveToolStripMenuItem.Size = new System.Drawing.Size(43, 20);
+            SaveToolStripMenuItem.Text = "Save";
             // 
             // ResetToolStripMenuItem
             // 
@@ -130,33 +130,33 @@ namespace SensibleMediaStreamerWin
 
         private System.Windows.Forms.MenuStrip _MenuStrip1;
 
-        internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem1
+        internal virtual System.Windows.Forms.ToolStripMenuItem SaveToolStripMenuItem
         {
             [System.Diagnostics.DebuggerNonUserCode()]
             get
             {
-                return _ToolStripMenuItem1;
+                return _SaveToolStripMenuItem;
             }
 
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler handler = ToolStripMenuItem1_Click;
-                if (_ToolStripMenuItem1 is not null)
+                System.EventHandler handler = SaveToolStripMenuItem_Click;
+                if (_SaveToolStripMenuItem is not null)
                 {
-                    _ToolStripMenuItem1.Click -= handler;
+                    _SaveToolStripMenuItem.Click -= handler;
                 }
 
-                _ToolStripMenuItem1 = value;
-                if (_ToolStripMenuItem1 is not null)
+                _SaveToolStripMenuItem = value;
+                if (_SaveToolStripMenuItem is not null)
                 {
-                    _ToolStripMenuItem1.Click += handler;
+                    _SaveToolStripMenuItem.Click += handler;
                 }
             }
         }
 
-        private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem _SaveToolStripMenuItem;
 
         internal virtual System.Windows.Forms.ToolStripMenuItem ResetToolStripMenuItem
         {

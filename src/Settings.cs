@@ -11,7 +11,7 @@ namespace SensibleMediaStreamerWin
             InitializeComponent();
         }
 
-        private void ToolStripMenuItem1_Click(object sender, System.EventArgs e)
+        private void SaveToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             SensibleMediaStreamerWin.My.MySettingsProperty.Settings.DisableSystemTrayNotification = CheckBox1.Checked;
             SensibleMediaStreamerWin.My.MySettingsProperty.Settings.Save();

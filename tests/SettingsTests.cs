@@ -35,7 +35,7 @@ namespace SensibleMediaStreamerWin.Tests
             using (var window = Start())
             {
                 window.CheckBox1.Checked = true;
-                window.ToolStripMenuItem1.PerformClick();
+                window.SaveToolStripMenuItem.PerformClick();
             }
 
             using (var window = Start())
@@ -50,7 +50,7 @@ namespace SensibleMediaStreamerWin.Tests
             using (var window = Start())
             {
                 window.CheckBox1.Checked = true;
-                window.ToolStripMenuItem1.PerformClick();
+                window.SaveToolStripMenuItem.PerformClick();
                 window.ResetToolStripMenuItem.PerformClick();
                 Assert.False(window.CheckBox1.Checked);
             }
